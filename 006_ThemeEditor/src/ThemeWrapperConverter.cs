@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using MindFusion.Drawing;
 using System.Collections;
-using MindFusion.Charting.WinForms.MasterDetail;
 
 namespace ThemeEditor
 {
