@@ -144,6 +144,11 @@ namespace ThemeEditor
                 childSource.ResetBindings(false);
             }
 
+            // Mono's list boxes drop their selection when their list is reset; the sources keep
+            // their positions.
+            membersListBox.SelectedIndex = memberSource.Position;
+            childListBox.SelectedIndex = childSource.Position;
+
             propertyGrid1.SelectedObject = childListBox.SelectedItem;
             if (childListBox.SelectedItem != null)
             {
