@@ -186,25 +186,22 @@ namespace MindFusion.Drawing
     public class Pen
     {
         /// <summary>Reads "width/#colour/…", the fields separated by '/'.</summary>
+        readonly Color color;
+        readonly float width;
+
+        /// <summary>Reads "width/#colour/…", the fields separated by '/'.</summary>
         public Pen(string description)
-        {
-            string[] fields = description.Split('/');
-            Width = float.Parse(fields[0], CultureInfo.InvariantCulture);
-            Color = Brush.ParseColor(fields[1]);
-        }
+            : this(Brush.ParseColor(description.Split('/')[1]), float.Parse(description.Split('/')[0], CultureInfo.InvariantCulture)) { }
 
         public Pen(Color color, float width = 0)
         {
-            Color = color;
-            Width = width;
+            this.color = color;
+            this.width = width;
         }
-
-        public Color Color { get; set; }
-        public float Width { get; set; }
 
         internal System.Drawing.Pen Create()
         {
-            return new System.Drawing.Pen(Color, Width);
+            return new System.Drawing.Pen(color, width);
         }
     }
 }

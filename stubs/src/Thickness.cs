@@ -18,25 +18,21 @@ namespace MindFusion
 
         public Thickness(float left, float top, float right, float bottom, bool isRelative)
         {
-            Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
-            IsRelative = isRelative;
+            this.left = left;
+            this.top = top;
+            this.right = right;
+            this.bottom = bottom;
+            this.isRelative = isRelative;
         }
 
-        public float Left { get; set; }
-        public float Top { get; set; }
-        public float Right { get; set; }
-        public float Bottom { get; set; }
-        public bool IsRelative { get; set; }
+        readonly float left, top, right, bottom;
+        readonly bool isRelative;
 
         /// <summary>The rectangle that a size leaves inside this thickness.</summary>
         internal RectangleF Apply(SizeF size)
         {
-            float w = IsRelative ? size.Width : 1, h = IsRelative ? size.Height : 1;
-            return new RectangleF(Left * w, Top * h,
-                size.Width - (Left + Right) * w, size.Height - (Top + Bottom) * h);
+            float w = isRelative ? size.Width : 1, h = isRelative ? size.Height : 1;
+            return new RectangleF(left * w, top * h, size.Width - (left + right) * w, size.Height - (top + bottom) * h);
         }
     }
 }
