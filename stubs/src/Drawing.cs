@@ -185,7 +185,6 @@ namespace MindFusion.Drawing
 
     public class Pen
     {
-        /// <summary>Reads "width/#colour/…", the fields separated by '/'.</summary>
         readonly Color color;
         readonly float width;
 
