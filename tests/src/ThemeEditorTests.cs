@@ -125,12 +125,15 @@ namespace Tests
         }
 
         [Fact]
-        public void NewPutsAFreshThemeOnTheDashboardAndInTheGrid()
+        public void NewPutsAFreshThemeOnTheDashboardAndInTheGridAndExitCloses()
         {
             Theme old = Dashboard.Theme;
             Click("newToolStripMenuItem");
             Assert.NotSame(old, Dashboard.Theme);
             Assert.Same(Dashboard.Theme, Grid.SelectedObject.GetType().GetProperty("Theme").GetValue(Grid.SelectedObject));
+
+            Click("exitToolStripMenuItem");
+            Assert.False(form.Visible);
         }
 
         /// <summary>
@@ -187,9 +190,6 @@ namespace Tests
             Assert.Equal(new Size(4, 4), ((MindFusion.Drawing.TextureBrush)loaded.DataItemFills[1].Last()).Image.Size);
             Assert.Equal(theme.DataItemFills.Select(l => l.Count), loaded.DataItemFills.Select(l => l.Count));
             File.Delete(file);
-
-            Click("exitToolStripMenuItem");
-            Assert.False(form.Visible);
         }
 
         [Fact]
