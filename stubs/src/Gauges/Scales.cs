@@ -156,9 +156,21 @@ namespace MindFusion.Gauges
             return new[] { from, from + length };
         }
 
+        /// <summary>A length across the scale, in pixels.</summary>
+        internal float Resolve(Length length)
+        {
+            return length.Resolve(Unit, Unit);
+        }
+
+        /// <summary>The width that runs from one length to another, at a fraction of the way.</summary>
+        float Width(Length start, Length end, float fraction)
+        {
+            return Resolve(start) * (1 - fraction) + Resolve(end) * fraction;
+        }
+
         float HalfWidth(float fraction)
         {
-            return (StartWidth.Resolve(Unit, Unit) * (1 - fraction) + EndWidth.Resolve(Unit, Unit) * fraction) / 2;
+            return Width(StartWidth, EndWidth, fraction) / 2;
         }
 
         /// <summary>Paints the plain scale: its band, ranges, ticks and labels.</summary>
@@ -195,8 +207,7 @@ namespace MindFusion.Gauges
             {
                 float s = (float)i / samples, fraction = from + (to - from) * s;
                 float halfWidth = HalfWidth(Math.Max(0, Math.Min(1, fraction)));
-                float width = startWidth == null ? 2 * halfWidth
-                    : startWidth.Resolve(Unit, Unit) * (1 - s) + endWidth.Resolve(Unit, Unit) * s;
+                float width = startWidth == null ? 2 * halfWidth : Width(startWidth, endWidth, s);
                 float[] across = Across(alignment, width, halfWidth);
                 inner.Add(At(fraction, across[0]));
                 outer.Add(At(fraction, across[1]));
@@ -211,7 +222,7 @@ namespace MindFusion.Gauges
 
         void PaintTick(Graphics graphics, TickSettings settings, float fraction)
         {
-            float[] across = Across(settings.TickAlignment, settings.TickWidth.Resolve(Unit, Unit), HalfWidth(fraction));
+            float[] across = Across(settings.TickAlignment, Resolve(settings.TickWidth), HalfWidth(fraction));
             PointF from = At(fraction, across[0]), to = At(fraction, across[1]);
             if (settings.TickShape == TickShape.Line)
             {
@@ -220,7 +231,7 @@ namespace MindFusion.Gauges
                         graphics.DrawLine(pen, from, to);
                 return;
             }
-            float size = Math.Max(Math.Abs(across[1] - across[0]), settings.TickHeight.Resolve(Unit, Unit)) / 2;
+            float size = Math.Max(Math.Abs(across[1] - across[0]), Resolve(settings.TickHeight)) / 2;
             var dot = new Ellipse { Fill = settings.Fill, Stroke = settings.Stroke };
             var area = new RectangleF((from.X + to.X) / 2 - size, (from.Y + to.Y) / 2 - size, 2 * size, 2 * size);
             using (GraphicsPath path = dot.Outline(area))
@@ -232,8 +243,8 @@ namespace MindFusion.Gauges
             var query = new QueryLabelValueEventArgs(value);
             QueryLabelValue?.Invoke(this, query);
             int anchor = anchors[(int)settings.LabelAlignment];
-            float offset = anchor * HalfWidth(fraction) - settings.LabelOffset.Resolve(Unit, Unit);
-            float size = Math.Max(settings.FontSize.Resolve(Unit, Unit), 1);
+            float offset = anchor * HalfWidth(fraction) - Resolve(settings.LabelOffset);
+            float size = Math.Max(Resolve(settings.FontSize), 1);
             using (var font = new Font(settings.FontFamily, size, settings.FontStyle, GraphicsUnit.Pixel))
             using (var brush = new System.Drawing.SolidBrush(settings.LabelForeground))
             using (var format = new StringFormat { Alignment = LabelAlignment(offset), LineAlignment = StringAlignment.Center })
@@ -286,7 +297,7 @@ namespace MindFusion.Gauges
         {
             PointF tip = At(Fraction(pointer.Value), 0);
             float dx = tip.X - center.X, dy = tip.Y - center.Y, distance = (float)Math.Sqrt(dx * dx + dy * dy);
-            pointer.RenderSize = new SizeF(pointer.PointerWidth.Resolve(distance, distance), pointer.PointerHeight.Resolve(Unit, Unit));
+            pointer.RenderSize = new SizeF(pointer.PointerWidth.Resolve(distance, distance), Resolve(pointer.PointerHeight));
             var matrix = new Matrix();
             matrix.Translate(center.X, center.Y);
             matrix.Rotate((float)(Math.Atan2(dy, dx) * 180 / Math.PI));
