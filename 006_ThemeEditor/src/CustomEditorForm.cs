@@ -232,11 +232,12 @@ namespace ThemeEditor
             IList list = (IList)propDesc.GetValue(context.Instance);
             Type type = ((CustomItem)childComboBox.SelectedItem).Value as Type;
 
-            // Only direct subclasses of Brush match here. The combo index picks the brush in
-            // CreateBrushFunction, so the combo order must match that function's order.
-            if (type.BaseType == typeof(MindFusion.Drawing.Brush)) 
+            // Only the brush types that CreateBrushFunction makes match here. The type's place in
+            // brushTypes picks the brush, whatever the combo's order.
+            int brushIndex = Array.IndexOf(brushTypes, type);
+            if (brushIndex >= 0) 
             {
-                MindFusion.Drawing.Brush brush = new CreateBrush(CreateBrushFunction)(childComboBox.SelectedIndex);
+                MindFusion.Drawing.Brush brush = new CreateBrush(CreateBrushFunction)(brushIndex);
                 if (!complexEditor) 
                     list.Add(brush);
                 else
@@ -321,6 +322,16 @@ namespace ThemeEditor
         }
 
         #endregion Up-Down buttons
+
+        /// <summary>
+        /// The brush types in CreateBrushFunction's order.
+        /// </summary>
+        static readonly Type[] brushTypes =
+        {
+            typeof(MindFusion.Drawing.SolidBrush), typeof(MindFusion.Drawing.LinearGradientBrush),
+            typeof(MindFusion.Drawing.HatchBrush), typeof(MindFusion.Drawing.TextureBrush),
+            typeof(MindFusion.Drawing.PathGradientBrush)
+        };
 
         /// <summary>
         /// Indexes 0 to 4 each give a brush with transparent colours; any other index yields null.

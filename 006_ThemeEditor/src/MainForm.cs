@@ -61,7 +61,8 @@ namespace ThemeEditor
             chartPanel = new GridPanel();
             //Define layout of components in the panel
             chartPanel.Columns.Add(new GridColumn());
-            for (int v = 0; v < 2; v++)
+            chartPanel.Columns.Add(new GridColumn());
+            for (int v = 0; v < 3; v++)
                 chartPanel.Rows.Add(new GridRow());
             //First create all components
             Margins bigMargin = new Margins(10, 10, 10, 10);
@@ -264,6 +265,8 @@ namespace ThemeEditor
                 GridRow = row
             };
             gridPanel.Columns.Add(new GridColumn());
+            gridPanel.Columns.Add(new GridColumn());
+            gridPanel.Rows.Add(new GridRow());
             gridPanel.Rows.Add(new GridRow());
             //Instantiate the Plot2D
             var plot2D = GetPlot2D(0, 1);
@@ -474,6 +477,7 @@ namespace ThemeEditor
                 dialog.Filter = "Theme Files (*.xml)|*.xml|All Files|*.*||";
                 if (dialog.ShowDialog() == DialogResult.OK)
                     dashboard1.Theme.LoadFrom(dialog.FileName);
+                dialog.Dispose();
             }
             else if (item == "Save")
             {
@@ -481,6 +485,7 @@ namespace ThemeEditor
                 dialog.Filter = "Theme Files (*.xml)|*.xml|All Files|*.*||";
                 if (dialog.ShowDialog() == DialogResult.OK)
                     dashboard1.Theme.SaveTo(dialog.FileName);
+                dialog.Dispose();
             }
             else if (item == "Exit")
                 Close();

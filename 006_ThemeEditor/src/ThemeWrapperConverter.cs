@@ -154,8 +154,9 @@ namespace ThemeEditor
             // The first open form owns the modal dialog.
             if (editor.ShowDialog(Application.OpenForms[0]) == DialogResult.Cancel)
             {
-                // With an empty backup, the list is left as the dialog left it.
-                if (backupObjects.Count > 0)
+                // The list is put back even when it was empty. A null value has no list to put
+                // back; setting it below drops any list the dialog made.
+                if (value != null)
                 {
                     (value as IList).Clear();
 
@@ -171,6 +172,7 @@ namespace ThemeEditor
                 context.PropertyDescriptor.SetValue(context.Instance, null);
                 context.PropertyDescriptor.SetValue(context.Instance, value);
             }
+            editor.Dispose();
             return value;
         }
     }

@@ -311,11 +311,15 @@ namespace Tutorial4
 			panelLT.Margin = panelLM.Margin;
 
             row1.Columns.Add(new GridColumn());
+            row1.Columns.Add(new GridColumn());
+            row1.Rows.Add(new GridRow());
             row1.Rows.Add(new GridRow());
                       
 			// Compound the inner charts into one panel
 			GridPanel plotPanel = new GridPanel();
 			plotPanel.Columns.Add(new GridColumn());
+			plotPanel.Columns.Add(new GridColumn());
+			plotPanel.Rows.Add(new GridRow());
 			plotPanel.Rows.Add(new GridRow());
 
 			// row1 is a 2 by 2 grid: line and bar at the top, radar and plotPanel below.

@@ -147,6 +147,8 @@ namespace Tests
                 Assert.Equal(new[] { Tuple.Create(0, 0), Tuple.Create(1, 0), Tuple.Create(0, 1), Tuple.Create(1, 1) },
                     row1.Children.Select(c => Tuple.Create(c.GridColumn, c.GridRow)));
                 Assert.Equal(4, plotPanel.Children.Count);
+                AssertCellsInGrid(row1);
+                AssertCellsInGrid(plotPanel);
 
                 var legend = dashboard.RootPanel.Children.OfType<LegendRenderer>().Single();
                 Assert.Equal(new[] { "LP Vinyl", "CD", "MP3" }, legend.Content.Single().Series.Select(s => s.Title));
@@ -158,6 +160,13 @@ namespace Tests
                 AssertAxes((GridPanel)plotPanel.Children[0], bottom: false, left: false);
                 AssertAxes((GridPanel)plotPanel.Children[1], bottom: false, left: true);
             }
+        }
+
+        /// <summary>Every child of the panel sits in one of its columns and rows.</summary>
+        internal static void AssertCellsInGrid(GridPanel panel)
+        {
+            Assert.All(panel.Children, c => Assert.InRange(c.GridColumn, 0, panel.Columns.Count - 1));
+            Assert.All(panel.Children, c => Assert.InRange(c.GridRow, 0, panel.Rows.Count - 1));
         }
 
         /// <summary>A panel from LayoutBuilder holds the plot and its X and Y axis renderers on the named sides.</summary>

@@ -122,6 +122,10 @@ namespace Tests
             Assert.Equal(new[] { "Bars1", "Bars2", "Lines1", "Lines2", "Area1", "Area2", "Area3", "RadarSeries 1", "RadarSeries 2", "PieSeries" },
                 legend.Content.SelectMany(r => r.Series).Select(s => s.Title));
             Assert.Equal("15.4%", ((Plot)plots[3]).SeriesRenderers[0].Series[0].GetLabel(0, LabelKinds.InnerLabel));
+
+            // The charts take two columns and three rows; a Plot2D chart puts its plot and axes in two of each.
+            ChartTests.AssertCellsInGrid(ChartPanel);
+            ChartTests.AssertCellsInGrid((GridPanel)Components[0]);
         }
 
         [Fact]
@@ -263,6 +267,22 @@ namespace Tests
                 Dashboard.Theme.SeriesFills.Skip(count).Select(b => b.GetType().Name));
         }
 
+        /// <summary>A kind is added by its type, whatever its place in the combo.</summary>
+        [Fact]
+        public void ListEditorAddsTheBrushKindPickedInAnyOrder()
+        {
+            int count = Dashboard.Theme.SeriesFills.Count;
+            EditList("SeriesFills", editor =>
+            {
+                var kinds = Reflect.Field<ComboBox>(editor, "childComboBox");
+                kinds.DataSource = ((List<CustomItem>)kinds.DataSource).AsEnumerable().Reverse().ToList();
+                kinds.SelectedIndex = 1;
+                Press(editor, "addChildBut");
+                Press(editor, "okBut");
+            });
+            Assert.IsType<MindFusion.Drawing.TextureBrush>(Dashboard.Theme.SeriesFills.Skip(count).Single());
+        }
+
         [Fact]
         public void ListEditorAddsNumbersAndDashStyles()
         {
@@ -283,7 +303,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ListEditorCancelPutsNestedListsBack()
+        public void ListEditorCancelPutsNestedAndEmptyListsBack()
         {
             List<List<Brush>> before = Dashboard.Theme.DataItemFills;
             var shape = before.Select(l => l.Select(b => ((SolidBrush)b).Color).ToList()).ToList();
@@ -298,6 +318,14 @@ namespace Tests
                 Press(editor, "cancelBut");
             });
             Assert.Equal(shape, Dashboard.Theme.DataItemFills.Select(l => l.Select(b => ((SolidBrush)b).Color).ToList()));
+
+            Dashboard.Theme.SeriesStrokeThicknesses.Clear();
+            EditList("SeriesStrokeThicknesses", editor =>
+            {
+                Press(editor, "addChildBut");
+                Press(editor, "cancelBut");
+            });
+            Assert.Empty(Dashboard.Theme.SeriesStrokeThicknesses);
         }
     }
 }
