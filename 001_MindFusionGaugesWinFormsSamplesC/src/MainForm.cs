@@ -425,12 +425,14 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Compass
                 centerElement.Inflate(-0.01f, -0.01f);
                 e.Graphics.DrawEllipse(pen, centerElement);
 
-                e.Graphics.FillEllipse(new SolidBrush(Color.FromArgb(255, 222, 222, 222)), centerElement);
+                Brush brush3 = new SolidBrush(Color.FromArgb(255, 222, 222, 222));
+                e.Graphics.FillEllipse(brush3, centerElement);
 
                 // cleanup
                 pen.Dispose();
                 brush1.Dispose();
                 brush2.Dispose();
+                brush3.Dispose();
                 matrix.Dispose();
 
                 // restore original graphics settings
@@ -503,11 +505,14 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Compass
 
                 // draw and fill the rim
                 e.Graphics.DrawEllipse(pen, new RectangleF(new PointF(centerOfRotation.X - rimSize.Width / 2, centerOfRotation.Y - rimSize.Height / 2), rimSize));
-                e.Graphics.FillEllipse(new SolidBrush(Color.DimGray), new RectangleF(new PointF(centerOfRotation.X - rimSize.Width / 2, centerOfRotation.Y - rimSize.Height / 2), rimSize));
+                Brush rimBrush = new SolidBrush(Color.DimGray);
+                e.Graphics.FillEllipse(rimBrush, new RectangleF(new PointF(centerOfRotation.X - rimSize.Width / 2, centerOfRotation.Y - rimSize.Height / 2), rimSize));
 
                 // cleanup
+                pen.Dispose();
                 brush.Dispose();
                 brush2.Dispose();
+                rimBrush.Dispose();
                 path.Dispose();
 
                 // restore original graphics settings

@@ -248,6 +248,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
 
                 e.Graphics.DrawEllipse(pen, bounds);
                 e.Graphics.FillEllipse(gradient, bounds);
+                pen.Dispose();
                 gradient.Dispose();
                 path.Dispose();
             }
