@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MindFusion.Charting.WinForms;
-using MindFusion.Charting;
 
 namespace Tutorial3
 {
