@@ -15,20 +15,20 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             InitializeComponent();
 
             // Disable caching to permit realtime pointer value display
-            ((BaseGauge<OvalScale>)gauge).CacheVisuals = false;
+            gauge.CacheVisuals = false;
 
-            OvalScale scale = ((BaseGauge<OvalScale>)gauge).GetElementByName("MainScale") as OvalScale;
+            OvalScale scale = gauge.GetElementByName("MainScale") as OvalScale;
             // Quadratic spread a*v*v + c, with a and c chosen so min maps to min and max maps to
             // max. With min 0 and max 100, a is 0.01 and c is 0, so 50 maps to 25. Min and max are
             // read on every call, so a changed scale range is picked up. If max squared equals min
             // squared, a divides by zero.
             scale.CustomFunction = delegate(float value, float argument)
             {
-                float min = ((BaseGauge<OvalScale>)gauge).Scales[0].MinValue;
-                float max = ((BaseGauge<OvalScale>)gauge).Scales[0].MaxValue;
+                float min = gauge.Scales[0].MinValue;
+                float max = gauge.Scales[0].MaxValue;
 
-                float a = (max - min) / ((float)Math.Pow((double)max, 2) - (float)Math.Pow((double)min, 2));
-                float c = min - a * (float)Math.Pow((double)min, 2);
+                float a = (max - min) / ((float)Math.Pow(max, 2) - (float)Math.Pow(min, 2));
+                float c = min - a * (float)Math.Pow(min, 2);
 
                 return a * value * value + c;
             };
@@ -37,11 +37,11 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // 25 maps back to 50. Math.Sqrt returns NaN when value is below c.
             scale.ReversedCustomFunction = delegate(float value, float argument)
             {
-                float min = ((BaseGauge<OvalScale>)gauge).Scales[0].MinValue;
-                float max = ((BaseGauge<OvalScale>)gauge).Scales[0].MaxValue;
+                float min = gauge.Scales[0].MinValue;
+                float max = gauge.Scales[0].MaxValue;
 
-                float a = (max - min) / ((float)Math.Pow((double)max, 2) - (float)Math.Pow((double)min, 2));
-                float c = min - a * (float)Math.Pow((double)min, 2);
+                float a = (max - min) / ((float)Math.Pow(max, 2) - (float)Math.Pow(min, 2));
+                float c = min - a * (float)Math.Pow(min, 2);
 
                 return (float)Math.Sqrt((value - c) / a);
             };
@@ -61,7 +61,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // As a scale child, the text is laid out inside the scale's bounds.
             scale.ScaleChildren.Add(text);
 
-            Pointer pointer = ((BaseGauge<OvalScale>)gauge).GetElementByName("ScalePointer") as Pointer;
+            Pointer pointer = gauge.GetElementByName("ScalePointer") as Pointer;
             pointer.ValueChanged += pointer_ValueChanged;
         }
 
@@ -138,7 +138,6 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             e.PaintVisualElement(shadow, e.Element.RenderSize);
 
             // Draw pivot point
-            VisualElement scale = ((BaseGauge<OvalScale>)gauge).GetElementByName("MainScale");
             SizeF scaleSize = e.Element.RenderSize;
 
             RectangleF circle = new RectangleF(
@@ -205,11 +204,11 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
         private void gauge_PrepaintPointer(object sender, PrepaintEventArgs e)
         {
             // This handler fires for every pointer; only the named one is custom painted.
-            if ((e.Element as VisualElement).Name == "ScalePointer")
+            if (e.Element.Name == "ScalePointer")
             {
                 // Cancel default painting code
                 e.CancelDefaultPainting = true;
-                RectangleF bounds = MindFusion.Gauges.Utils.ToRectangleF((e.Element as VisualElement).RenderSize);
+                RectangleF bounds = MindFusion.Gauges.Utils.ToRectangleF(e.Element.RenderSize);
                 Pen pen = new Pen(Color.FromArgb(50, 50, 50), 0.005f);
 
                 // Paint the horizontal bar under the pivot point
@@ -260,7 +259,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // only the gaining one applies its function.
             if (rbLinear.Checked)
             {
-                ((BaseGauge<OvalScale>)gauge).Scales[0].FunctionType = FunctionType.Linear;
+                gauge.Scales[0].FunctionType = FunctionType.Linear;
             }
         }
 
@@ -268,7 +267,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
         {
             if (rbLog.Checked)
             {
-                ((BaseGauge<OvalScale>)gauge).Scales[0].FunctionType = FunctionType.Logarithmic;
+                gauge.Scales[0].FunctionType = FunctionType.Logarithmic;
             }
         }
 
@@ -276,13 +275,13 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
         {
             if (rbCustom.Checked)
             {
-                ((BaseGauge<OvalScale>)gauge).Scales[0].FunctionType = FunctionType.Custom;
+                gauge.Scales[0].FunctionType = FunctionType.Custom;
             }
         }
 
         private void panel2_Resize(object sender, EventArgs e)
         {
-            ((Control)gauge).Bounds = new Rectangle((sender as Panel).Width / 2 - 178,
+            gauge.Bounds = new Rectangle((sender as Panel).Width / 2 - 178,
                 (sender as Panel).Height / 2 - 128, 356, 256);
         }
     }
