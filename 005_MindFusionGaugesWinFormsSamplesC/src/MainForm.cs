@@ -20,7 +20,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Thermometer
 
             this.g.PrepaintBackground += new EventHandler<PrepaintEventArgs>(g_PrepaintBackground);
             this.g.PrepaintForeground += new EventHandler<PrepaintEventArgs>(g_PrepaintForeground);
-            this.g.PrepaintScale += new EventHandler<PrepaintEventArgs>(g_PaintScale);
+            this.g.PrepaintScale += new EventHandler<PrepaintEventArgs>(g_PrepaintScale);
 
             // Scales[1] is the scale the designer set to 32–212, so every value below on
             // rightScale, the pointer and the indicator is in Fahrenheit.
@@ -39,7 +39,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Thermometer
             // The column starts 12 units below the scale's minimum (32 - 12 = 20), so it reaches
             // past the first tick toward the bulb.
             quickSilver.MinValue = this.rightScale.MinValue - 12;
-            // Only a starting value; Form1_ValueChanged overwrites MaxValue whenever the pointer
+            // Only a starting value; pointer_ValueChanged overwrites MaxValue whenever the pointer
             // moves.
             quickSilver.MaxValue = this.rightScale.MaxValue;
 
@@ -61,7 +61,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Thermometer
 
             // Subscribed before the pointer value is set, so the assignment below can sync the
             // column and the indicator.
-            this.rightScale.Pointers[0].ValueChanged += new ValueChangedEventHandler<float>(Form1_ValueChanged);
+            this.rightScale.Pointers[0].ValueChanged += new ValueChangedEventHandler<float>(pointer_ValueChanged);
 
             this.rightScale.Pointers[0].Value = 50;
 
@@ -126,7 +126,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Thermometer
             ind.States.Add(ci);
         }
 
-        void Form1_ValueChanged(object sender, ValueChangedEventArgs<float> e)
+        void pointer_ValueChanged(object sender, ValueChangedEventArgs<float> e)
         {
             // One value drives both the indicator color and the top of the column.
             this.ind.Value = this.quickSilver.MaxValue = e.NewValue;
@@ -181,7 +181,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Thermometer
         /// <summary>
         /// Default painting is not cancelled, so the scale still draws after the bulb.
         /// </summary>
-        void g_PaintScale(object sender, CustomPaintEventArgs e)
+        void g_PrepaintScale(object sender, CustomPaintEventArgs e)
         {
             Ellipse el = new Ellipse();
 
