@@ -35,7 +35,7 @@ namespace ThemeEditor
         /// Remembers each chart's original position in chartPanel.Children so it can be put back in
         /// the same slot after being shown alone.
         /// </summary>
-        Dictionary<Component, int> indexList = new Dictionary<Component, int>();
+        Dictionary<Component, int> chartIndices = new Dictionary<Component, int>();
 
         public MainForm()
         {
@@ -74,14 +74,14 @@ namespace ThemeEditor
                 chartPanel.Children.Add(chart);
                 componentList.Add(chart);
                 // Charts are appended in order, so the stored index equals i.
-                indexList.Add(chart, chartPanel.Children.IndexOf(chart));
+                chartIndices.Add(chart, chartPanel.Children.IndexOf(chart));
             }
             //Then assign series renderers
             legendRenderer.Content.Clear();
-            // This runs after all six are added because SetRenders uses the chart's position in
+            // This runs after all six are added because SetRenderers uses the chart's position in
             // chartPanel to choose its data.
             for (int i = 0; i < 6; ++i)
-                SetRenders(chartPanel.Children[i]);
+                SetRenderers(chartPanel.Children[i]);
             //create visuals for title panel
             var title = new StackPanel
             {
@@ -120,7 +120,7 @@ namespace ThemeEditor
             
         }
 
-        void SetRenders(Component component)
+        void SetRenderers(Component component)
         {
             if (!(component is Panel))
                 return;
@@ -139,15 +139,15 @@ namespace ThemeEditor
                     //case 0 -> add bar renderer and line renderer
                     var data = new List<double> { 1000, 4400, 4900, 5500, 5500 };
                     var data2 = new List<double> { 4400, 5900, 1900, 5900, 3700 };
-                    var monthLablels1 = new List<string>();
-                    var monthLablels2 = new List<string>();
+                    var percentLabels1 = new List<string>();
+                    var percentLabels2 = new List<string>();
                     foreach (var d in data)
-                        monthLablels1.Add((d * 100 / plot2d.YAxis.MaxValue.Value).ToString("0.0") + "%");
+                        percentLabels1.Add((d * 100 / plot2d.YAxis.MaxValue.Value).ToString("0.0") + "%");
                     foreach (var d in data2)
-                        monthLablels2.Add((d * 100 / plot2d.YAxis.MaxValue.Value).ToString("0.0") + "%");
+                        percentLabels2.Add((d * 100 / plot2d.YAxis.MaxValue.Value).ToString("0.0") + "%");
                     // Only the first bar series carries the month names as its X axis labels.
-                    var barSeries1 = new BarSeries(data, null, monthLablels1, monthLabels) { Title = "Bars1" };
-                    var barSeries2 = new BarSeries(data2, null, monthLablels2) { Title = "Bars2" };
+                    var barSeries1 = new BarSeries(data, null, percentLabels1, monthLabels) { Title = "Bars1" };
+                    var barSeries2 = new BarSeries(data2, null, percentLabels2) { Title = "Bars2" };
                     var barRenderer1 = new BarRenderer(new ObservableCollection<Series> { barSeries1, barSeries2 }) { SameIndexSpacingRatio = 5, BarSpacingRatio = 0.2 };
                     plot.SeriesRenderers.Add(barRenderer1);
                     legendRenderer.Content.Add(barRenderer1);
@@ -170,15 +170,15 @@ namespace ThemeEditor
                 else
                 {
                     var data = new List<double> { 3000, 3500, 6000, 5200, 4200, 6000, 5500, 6500, 5500 };
-                    var monthNames = new List<string>();
+                    var valueLabels = new List<string>();
 
                     foreach (var d in data)
-                        monthNames.Add(d.ToString());
+                        valueLabels.Add(d.ToString());
 
                     // Area1 uses its own values as outer labels, and Area3 supplies the month
                     // names shown on the X axis.
                     var areaSeries1 = new Series2D(new List<double> { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, new List<double> 
-                    { 3000, 3500, 6000, 5200, 4200, 6000, 5500, 6500, 5500 }, monthNames) { Title = "Area1", SupportedLabels = LabelKinds.OuterLabel };
+                    { 3000, 3500, 6000, 5200, 4200, 6000, 5500, 6500, 5500 }, valueLabels) { Title = "Area1", SupportedLabels = LabelKinds.OuterLabel };
                     var areaSeries2 = new Series2D(new List<double> { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, new List<double>
                     { 2200, 1500, 3500, 4000, 3300, 2000, 1500, 2500, 2000}, null) { Title = "Area2", SupportedLabels = LabelKinds.OuterLabel };
                     var areaSeries3 = new Series2D(new List<double> { 1, 2, 3, 4, 5, 6, 7, 8, 9 }, new List<double>
@@ -271,7 +271,7 @@ namespace ThemeEditor
             //Instantiate the Plot2D
             var plot2D = GetPlot2D(0, 1);
             // The plot is added before the axis renderers so that it is Children[0], which
-            // SetRenders and the grid toggles read.
+            // SetRenderers and the grid toggles read.
             gridPanel.Children.Add(plot2D);
             //Create the XAxisRenderer container and place it in gridPanel
             var xAxisRenderer = GetXAxisRenderer(plot2D, 1, 1);
@@ -332,7 +332,7 @@ namespace ThemeEditor
             return simplePanel;
         }
 
-        Plot2D GetPlot2D(int column, int row)
+        Plot2D GetPlot2D(int row, int column)
         {
             var plot = new Plot2D
             {
@@ -348,18 +348,18 @@ namespace ThemeEditor
                     MinValue = 0,
                     MaxValue = 8000,
                 },
-                GridRow = column,
-                GridColumn = row
+                GridRow = row,
+                GridColumn = column
             };
             return plot;
         }
 
-        RadarPlot GetRadarPlot(int column, int row)
+        RadarPlot GetRadarPlot(int row, int column)
         {
             var plot = new RadarPlot
             {
-                GridRow = column,
-                GridColumn = row,
+                GridRow = row,
+                GridColumn = column,
                 DefaultAxis = new Axis
                 {
                     MinValue = 0,
@@ -379,12 +379,12 @@ namespace ThemeEditor
             return plot;
         }
 
-        PolarPlot GetPolarPlot(int column, int row)
+        PolarPlot GetPolarPlot(int row, int column)
         {
             var plot = new PolarPlot()
             {
-                GridRow = column,
-                GridColumn = row,
+                GridRow = row,
+                GridColumn = column,
             };
             return plot;
         }
@@ -430,7 +430,7 @@ namespace ThemeEditor
                 singleViewPanel.Children.Remove(component);
                 // Only one chart is ever out of chartPanel, so inserting at its recorded index
                 // restores the original order.
-                chartPanel.Children.Insert(indexList[component], component);
+                chartPanel.Children.Insert(chartIndices[component], component);
             }
             //view all components
             if (item.Text == "All Components")
@@ -464,7 +464,7 @@ namespace ThemeEditor
             OnMenuStripItemClicked(sender as ToolStripMenuItem);
         }
 
-        private void viewToolStripMenuItem_Click(object sender, EventArgs e)
+        private void fileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var item = (sender as ToolStripMenuItem).Text;
             // All File items share this handler and are told apart by Text, so the menu captions
