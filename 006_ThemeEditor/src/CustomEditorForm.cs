@@ -73,8 +73,8 @@ namespace ThemeEditor
             List<Type> allTypes = new List<Type>();
             allTypes.AddRange(Assembly.Load(assemblyName).GetTypes());
             allTypes.AddRange(Assembly.Load(executingAssemblyName).GetTypes());
-            foreach (AssemblyName executinngAsmDependency in executingAssemblyDependencies)
-                allTypes.AddRange(Assembly.Load(executinngAsmDependency).GetTypes());
+            foreach (AssemblyName executingAsmDependency in executingAssemblyDependencies)
+                allTypes.AddRange(Assembly.Load(executingAsmDependency).GetTypes());
 
             foreach (Type type in allTypes)
                 if (type.IsPublic && !type.IsAbstract)
@@ -237,7 +237,7 @@ namespace ThemeEditor
             int brushIndex = Array.IndexOf(brushTypes, type);
             if (brushIndex >= 0) 
             {
-                MindFusion.Drawing.Brush brush = new CreateBrush(CreateBrushFunction)(brushIndex);
+                MindFusion.Drawing.Brush brush = CreateBrushFunction(brushIndex);
                 if (!complexEditor) 
                     list.Add(brush);
                 else
@@ -355,8 +355,6 @@ namespace ThemeEditor
 
             return null;
         }
-
-        private delegate MindFusion.Drawing.Brush CreateBrush(int i);
 
         #endregion
     }
