@@ -84,7 +84,7 @@ namespace Tutorial4
 			};
 
 			// Create the dataset
-			BarSeries lplp = new BarSeries(new List<double> {
+			BarSeries lpbar = new BarSeries(new List<double> {
 					10.0, 15.0, 17.0, 16.0, 20.0, 15.0,
 					14.0, 13.0, 10.0, 17.0, 22.0, 25.0,
 					25.0, 25.0, 21.0, 21.0
@@ -112,16 +112,16 @@ namespace Tutorial4
 			{	Title = "MP3" };
 	
 			// Create the renderers
-			LineRenderer lr = new LineRenderer(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
+			LineRenderer lr = new LineRenderer(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
 			// All renderers share the same three series objects, so a change to one series shows
 			// in every chart.
-			BarRenderer br = new BarRenderer(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
-			RadarRenderer rr = new RadarRenderer(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
-			PieRenderer pr = new PieRenderer(lplp, 1);
-			BarRenderer3D bar3d = new BarRenderer3D(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
-			BarRenderer hbr = new BarRenderer(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
-			BarStackRenderer3D stack3d = new BarStackRenderer3D(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
-			BarOverlayRenderer3D overlay3d = new BarOverlayRenderer3D(new ObservableCollection<Series> { lplp, cdbar, mp3bar });
+			BarRenderer br = new BarRenderer(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
+			RadarRenderer rr = new RadarRenderer(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
+			PieRenderer pr = new PieRenderer(lpbar, 1);
+			BarRenderer3D bar3d = new BarRenderer3D(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
+			BarRenderer hbr = new BarRenderer(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
+			BarStackRenderer3D stack3d = new BarStackRenderer3D(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
+			BarOverlayRenderer3D overlay3d = new BarOverlayRenderer3D(new ObservableCollection<Series> { lpbar, cdbar, mp3bar });
 			
 			// Apply some style settings to the renderers
 			lr.SeriesStyle = new PerSeriesStyle {
@@ -276,7 +276,7 @@ namespace Tutorial4
 			plotMM.VerticalScroll = true;
 
 			// This renders the X axis, which holds the thousands here.
-			XAxisRenderer yMay = new XAxisRenderer(plotMM.XAxis)
+			XAxisRenderer xAxisRendererMM = new XAxisRenderer(plotMM.XAxis)
 			{
 				AxisStroke = new SolidBrush(Color.FromArgb(206, 0, 0)),
 				AxisStrokeThickness = 3.0,
@@ -284,7 +284,7 @@ namespace Tutorial4
 				TitleFontName = "Courier New",
 				TitleFontSize = 15.0
 			};
-			YAxisRenderer xMay = new YAxisRenderer(plotMM.YAxis)
+			YAxisRenderer yAxisRendererMM = new YAxisRenderer(plotMM.YAxis)
 			{
 				AxisStroke = new SolidBrush(Color.FromArgb(206, 0, 0)),
 				AxisStrokeThickness = 3.0,
@@ -301,7 +301,7 @@ namespace Tutorial4
 			GridPanel panelRM = lb.CreatePlotWithTopAndRightAxes(plotRM, new XAxisRenderer(plotRM.XAxis) { ShowCoordinates = false, TitleBrush = new SolidBrush(Color.FromArgb(90, 121, 165)), TitleFontName = "Verdana", TitleFontSize = 10 }, new YAxisRenderer(plotRM.YAxis) { TitleBrush = new SolidBrush(Color.FromArgb(90, 121, 165)), TitleFontName = "Verdana", TitleFontSize = 10 });
 			GridPanel panelRB = lb.CreatePlotWithTopAndLeftAxes(plotRB, new XAxisRenderer(plotRB.XAxis) { TitleBrush = new SolidBrush(Color.Blue), TitleFontName = "Times New Roman", TitleFontSize = 15 }, new YAxisRenderer(plotRB.YAxis) { TitleBrush = new SolidBrush(Color.Blue), TitleFontName = "Times New Roman", TitleFontSize = 15, TitleFontStyle = FontStyle.Bold });
 			GridPanel panelMB = lb.CreatePlotWithTopAndRightAxes(plotMB, new XAxisRenderer(plotMB.XAxis) { TitleBrush = new SolidBrush(Color.Purple), TitleFontName = "Courier New", TitleFontSize = 12 }, new YAxisRenderer(plotMB.YAxis) { TitleBrush = new SolidBrush(Color.Purple), TitleFontName = "Courier New", TitleFontSize = 12 });
-			GridPanel panelMM = lb.CreatePlotWithTopAndLeftAxes(plotMM, yMay, xMay);
+			GridPanel panelMM = lb.CreatePlotWithTopAndLeftAxes(plotMM, xAxisRendererMM, yAxisRendererMM);
 
 			// Each line copies the previous margin, so this order gives every panel Margins(5).
 			panelMB.Margin = panelMM.Margin = new Margins(5);
