@@ -75,14 +75,14 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // Cancel default painting code
             e.CancelDefaultPainting = true;
 
-            float offsetY = 0;
+            float offsetX = 0;
             if (gauge.Width > gauge.Height)
             {
                 // Extra width as a fraction of height, halved for each side. At 356x256 this is
                 // 100/512, about 0.195. It is subtracted from the left and right margins so the
                 // figures stretch across the extra width, and it stays 0 when the gauge is not
                 // wider than tall.
-                offsetY = (float)(gauge.Width - gauge.Height) / (float)(gauge.Height * 2);
+                offsetX = (float)(gauge.Width - gauge.Height) / (float)(gauge.Height * 2);
             }
 
             string shadowFigure = "M0.5,0 C0.75,0 1,0.3 1,0.75 C1,0.8 1,0.81 1,0.8 L0.57,0.9 C0.57,0.95 0.535,1 0.5,1 C0.465,1 0.43,0.95 0.43,0.9 L0,0.8 C0,0.3 0.25,0 0.5,0 Z";
@@ -90,7 +90,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // Draw figure
             RoundRectangle figure = new RoundRectangle();
             figure.Roundness = 10;
-            figure.Margin = new Thickness(-offsetY, 0.05f, -offsetY + 0.01f, 0.05f);
+            figure.Margin = new Thickness(-offsetX, 0.05f, -offsetX + 0.01f, 0.05f);
             figure.Fill = e.CreateLinearGradient(45,
                 0.2f, Color.FromArgb(161, 172, 190),
                 0.8f, Color.FromArgb(113, 124, 158));
@@ -102,7 +102,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // first two layers use opposite gradients to form a bevel, and the third covers them
             // as the face.
             PathFigure shadow = new PathFigure(shadowFigure);
-            shadow.Margin = new Thickness(-offsetY + 0.035f, 0.095f, -offsetY + 0.035f, 0.095f);
+            shadow.Margin = new Thickness(-offsetX + 0.035f, 0.095f, -offsetX + 0.035f, 0.095f);
             shadow.Fill = e.CreateLinearGradient(45,
                 0, Color.FromArgb(255, 0x90, 0x90, 0x90),
                 0.2f, Color.FromArgb(255, 0x90, 0x90, 0x90),
@@ -112,7 +112,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             e.PaintVisualElement(shadow, e.Element.RenderSize);
 
             shadow = new PathFigure(shadowFigure);
-            shadow.Margin = new Thickness(-offsetY + 0.045f, 0.105f, -offsetY + 0.045f, 0.105f);
+            shadow.Margin = new Thickness(-offsetX + 0.045f, 0.105f, -offsetX + 0.045f, 0.105f);
             shadow.Fill = e.CreateLinearGradient(45,
                 0, Color.FromArgb(255, 0x30, 0x30, 0x30),
                 0.2f, Color.FromArgb(255, 0x30, 0x30, 0x30),
@@ -122,7 +122,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             e.PaintVisualElement(shadow, e.Element.RenderSize);
 
             shadow = new PathFigure(shadowFigure);
-            shadow.Margin = new Thickness(-offsetY + 0.05f, 0.11f, -offsetY + 0.05f, 0.11f);
+            shadow.Margin = new Thickness(-offsetX + 0.05f, 0.11f, -offsetX + 0.05f, 0.11f);
             shadow.Fill = e.CreatePathGradient(new PointF(0.4f, 0.4f),
                 0.15f, Color.FromArgb(239, 248, 255),
                 0.7f, Color.FromArgb(176, 196, 222));
@@ -169,10 +169,10 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
             // Cancel default painting code
             e.CancelDefaultPainting = true;
 
-            float offsetY = 0;
+            float offsetX = 0;
             if (gauge.Width > gauge.Height)
             {
-                offsetY = (float)(gauge.Width - gauge.Height) / (float)(gauge.Height * 2);
+                offsetX = (float)(gauge.Width - gauge.Height) / (float)(gauge.Height * 2);
             }
 
             PathFigure highlight = new PathFigure(
@@ -184,7 +184,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
                 0.7f, Color.FromArgb(96, 255, 255, 255),
                 0.95f, Color.Transparent);
 
-            highlight.Margin = new Thickness(-offsetY + 0.05f, 0.11f, -offsetY + 0.05f, 0.11f);
+            highlight.Margin = new Thickness(-offsetX + 0.05f, 0.11f, -offsetX + 0.05f, 0.11f);
 
             e.PaintVisualElement(highlight, e.Element.RenderSize);
 
@@ -196,7 +196,7 @@ namespace MindFusion.Gauges.WinForms.Samples.CS.Functions
                 0.7f, Color.FromArgb(96, 255, 255, 255),
                 0.95f, Color.Transparent);
 
-            highlight.Margin = new Thickness(-offsetY + 0.05f, 0, -offsetY + 0.05f, 0);
+            highlight.Margin = new Thickness(-offsetX + 0.05f, 0, -offsetX + 0.05f, 0);
 
             e.PaintVisualElement(highlight, e.Element.RenderSize);
         }
